@@ -23,8 +23,8 @@ namespace MailTester
                 this.Cursor = Cursors.WaitCursor;
                 Status("Init");
 
-                var mail = new MailMessage();
-                var smtp = new SmtpClient();
+                using var mail = new MailMessage();
+                using var smtp = new SmtpClient();
 
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
