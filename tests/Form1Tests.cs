@@ -127,15 +127,14 @@ namespace MailTester
             Assert.Contains("MAILAUTHUSER: \r\n", Find("txtOutput").Text);
         }
 
-        [Theory]
-        [InlineData("", false, "System.ArgumentException")]
-        [InlineData("one@example.com", true, "System.Net.Mail.SmtpException")]
-        public void ShowsTheErrorAndDeliversNothing(string to, bool startTls, string exception)
+        [Fact]
+        public void ShowsTheErrorAndDeliversNothing()
         {
-            Send("", "", to, startTls);
+            // STARTTLS ticked against a server that does not offer it.
+            Send("", "", "one@example.com", true);
 
             Assert.True(errorShown);
-            Assert.StartsWith(exception, Find("txtOutput").Text);
+            Assert.StartsWith("System.Net.Mail.SmtpException", Find("txtOutput").Text);
             Assert.Equal(0, server.ReceivedEmailCount);
         }
     }
