@@ -28,7 +28,7 @@ namespace MailTester
         [global::System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
-            this.GorupBox1 = new global::System.Windows.Forms.GroupBox();
+            this.GroupBox1 = new global::System.Windows.Forms.GroupBox();
             this.chkSSLSMTP = new global::System.Windows.Forms.CheckBox();
             this.txtServerPort = new global::System.Windows.Forms.TextBox();
             this.txtServerAddress = new global::System.Windows.Forms.TextBox();
@@ -52,22 +52,22 @@ namespace MailTester
             this.Label5 = new global::System.Windows.Forms.Label();
             this.Label6 = new global::System.Windows.Forms.Label();
             this.btnSend = new global::System.Windows.Forms.Button();
-            this.GorupBox1.SuspendLayout();
+            this.GroupBox1.SuspendLayout();
             this.GroupBox2.SuspendLayout();
             this.GroupBox3.SuspendLayout();
             this.GroupBox4.SuspendLayout();
             this.SuspendLayout();
-            this.GorupBox1.Controls.Add(this.chkSSLSMTP);
-            this.GorupBox1.Controls.Add(this.txtServerPort);
-            this.GorupBox1.Controls.Add(this.txtServerAddress);
-            this.GorupBox1.Controls.Add(this.Label2);
-            this.GorupBox1.Controls.Add(this.Label1);
-            this.GorupBox1.Location = new global::System.Drawing.Point(1, 3);
-            this.GorupBox1.Name = "GorupBox1";
-            this.GorupBox1.Size = new global::System.Drawing.Size(367, 64);
-            this.GorupBox1.TabIndex = 0;
-            this.GorupBox1.TabStop = false;
-            this.GorupBox1.Text = "Server";
+            this.GroupBox1.Controls.Add(this.chkSSLSMTP);
+            this.GroupBox1.Controls.Add(this.txtServerPort);
+            this.GroupBox1.Controls.Add(this.txtServerAddress);
+            this.GroupBox1.Controls.Add(this.Label2);
+            this.GroupBox1.Controls.Add(this.Label1);
+            this.GroupBox1.Location = new global::System.Drawing.Point(1, 3);
+            this.GroupBox1.Name = "GroupBox1";
+            this.GroupBox1.Size = new global::System.Drawing.Size(367, 64);
+            this.GroupBox1.TabIndex = 0;
+            this.GroupBox1.TabStop = false;
+            this.GroupBox1.Text = "Server";
             this.chkSSLSMTP.AutoSize = true;
             this.chkSSLSMTP.Checked = true;
             this.chkSSLSMTP.CheckState = global::System.Windows.Forms.CheckState.Checked;
@@ -244,11 +244,11 @@ namespace MailTester
             this.Controls.Add(this.lblStatus);
             this.Controls.Add(this.GroupBox3);
             this.Controls.Add(this.GroupBox2);
-            this.Controls.Add(this.GorupBox1);
+            this.Controls.Add(this.GroupBox1);
             this.Name = "Form1";
             this.Text = "Taldabex Mail Tester";
-            this.GorupBox1.ResumeLayout(false);
-            this.GorupBox1.PerformLayout();
+            this.GroupBox1.ResumeLayout(false);
+            this.GroupBox1.PerformLayout();
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();
             this.GroupBox3.ResumeLayout(false);
@@ -258,22 +258,22 @@ namespace MailTester
             this.ResumeLayout(false);
         }
 
-        internal virtual global::System.Windows.Forms.GroupBox GorupBox1
+        internal virtual global::System.Windows.Forms.GroupBox GroupBox1
         {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             get
             {
-                return _GorupBox1;
+                return _GroupBox1;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                _GorupBox1 = value;
+                _GroupBox1 = value;
             }
         }
 
-        private global::System.Windows.Forms.GroupBox _GorupBox1;
+        private global::System.Windows.Forms.GroupBox _GroupBox1;
         internal virtual global::System.Windows.Forms.CheckBox chkSSLSMTP
         {
             [global::System.Diagnostics.DebuggerNonUserCode()]
