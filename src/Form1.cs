@@ -54,7 +54,7 @@ namespace MailTester
                 Status("Sending message");
 
                 smtp.Send(mail);
-                txtOutput.Text = Conversions.ToString("Message sent successfully. \r\nIf you receive the email, then you can send these settings to Taldabex to set up your mail server: \r\n--------------\r\nMAILAUTHUSER: " + txtLogin.Text + "\r\nMAILAUTHPASSWORD: " + txtPassword.Text + "\r\nMAILSERVER: " + txtServerAddress.Text + "\r\nMAILPORT: " + txtServerPort.Text + "\r\n" + "MAILENABLESSL: " + Interaction.IIf(chkSSLSMTP.Checked, "Y", "N")) + "\r\n";
+                txtOutput.Text = "Message sent successfully. \r\nIf you receive the email, then you can send these settings to Taldabex to set up your mail server: \r\n--------------\r\nMAILAUTHUSER: " + txtLogin.Text + "\r\nMAILAUTHPASSWORD: " + txtPassword.Text + "\r\nMAILSERVER: " + txtServerAddress.Text + "\r\nMAILPORT: " + txtServerPort.Text + "\r\nMAILENABLESSL: " + Interaction.IIf(chkSSLSMTP.Checked, "Y", "N") + "\r\n";
                 this.Cursor = Cursors.Default;
             }
             catch (Exception ex)
