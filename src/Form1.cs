@@ -32,7 +32,7 @@ namespace MailTester
 
                 mail.From = new MailAddress(txtFrom.Text);
 
-                if (!(txtReplyTo.Text == ""))
+                if (txtReplyTo.Text != "")
                     mail.ReplyToList.Add(new MailAddress(txtReplyTo.Text));
 
                 mail.To.Add(txtTo.Text);
@@ -43,11 +43,11 @@ namespace MailTester
 
                 Status("Building SMTP client");
 
-                if (!(txtLogin.Text == ""))
+                if (txtLogin.Text != "")
                     smtp.Credentials = new NetworkCredential(txtLogin.Text, txtPassword.Text);
 
                 smtp.Host = txtServerAddress.Text;
-                if (!(txtServerPort.Text == ""))
+                if (txtServerPort.Text != "")
                     smtp.Port = Conversions.ToInteger(txtServerPort.Text);
                 smtp.EnableSsl = chkSSLSMTP.Checked;
 
