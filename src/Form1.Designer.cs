@@ -605,14 +605,11 @@ namespace MailTester
             [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value_Click = new global::System.EventHandler(this.btnSend_Click);
-                global::System.Windows.Forms.Button temp_btnSend = _btnSend;
-                if (temp_btnSend != null)
-                    temp_btnSend.Click -= value_Click;
+                if (_btnSend != null)
+                    _btnSend.Click -= btnSend_Click;
                 _btnSend = value;
-                temp_btnSend = _btnSend;
-                if (temp_btnSend != null)
-                    temp_btnSend.Click += value_Click;
+                if (_btnSend != null)
+                    _btnSend.Click += btnSend_Click;
             }
         }
 
